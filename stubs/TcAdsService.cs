@@ -97,7 +97,7 @@ namespace TcAdsServiceStandIn {
             }
         }
         
-        public byte[] Read2(string netId, int port, int indexGroup, int indexOffset, int length) => Read3(netId, port, indexGroup, indexOffset, length);
+        public byte[] Read2(string netId, int port, int indexGroup, int indexOffset, int length) => Read3(netId, port, (uint)indexGroup, (uint)indexOffset, length);
         
         public byte[] Read3(string netId, int port, long indexGroup, long indexOffset, int length) {
             CheckLength(length);
@@ -109,11 +109,11 @@ namespace TcAdsServiceStandIn {
             }
         }
         
-        public byte[] ReadWrite1(string netId, int port, int indexGroup, int indexOffset, int rdLength, byte[] wrbuffer) => ReadWrite4(netId, port, indexGroup, indexOffset, rdLength, wrbuffer, 0, wrbuffer.Length);
+        public byte[] ReadWrite1(string netId, int port, int indexGroup, int indexOffset, int rdLength, byte[] wrbuffer) => ReadWrite4(netId, port, (uint)indexGroup, (uint)indexOffset, rdLength, wrbuffer, 0, wrbuffer.Length);
         
         public byte[] ReadWrite2(string netId, int port, long indexGroup, long indexOffset, int rdLength, byte[] wrbuffer) => ReadWrite4(netId, port, indexGroup, indexOffset, rdLength, wrbuffer, 0, wrbuffer.Length);
         
-        public byte[] ReadWrite3(string netId, int port, int indexGroup, int indexOffset, int rdLength, byte[] wrbuffer, int wrOffset, int wrLength) => ReadWrite4(netId, port, indexGroup, indexOffset, rdLength, wrbuffer, wrOffset, wrLength);
+        public byte[] ReadWrite3(string netId, int port, int indexGroup, int indexOffset, int rdLength, byte[] wrbuffer, int wrOffset, int wrLength) => ReadWrite4(netId, port, (uint)indexGroup, (uint)indexOffset, rdLength, wrbuffer, wrOffset, wrLength);
         
         public byte[] ReadWrite4(string netId, int port, long indexGroup, long indexOffset, int rdLength, byte[] wrbuffer, int wrOffset, int wrLength) {
             CheckLength(rdLength);
@@ -123,7 +123,7 @@ namespace TcAdsServiceStandIn {
         
         public void Write1(string netId, int port, string variableName, byte[] buffer) => Write4(netId, port, variableName, buffer, 0, buffer.Length);
         
-        public void Write2(string netId, int port, int indexGroup, int indexOffset, byte[] buffer) => Write6(netId, port, indexGroup, indexOffset, buffer, 0, buffer.Length);
+        public void Write2(string netId, int port, int indexGroup, int indexOffset, byte[] buffer) => Write6(netId, port, (uint)indexGroup, (uint)indexOffset, buffer, 0, buffer.Length);
         
         public void Write3(string netId, int port, long indexGroup, long indexOffset, byte[] buffer) => Write6(netId, port, indexGroup, indexOffset, buffer, 0, buffer.Length);
         
@@ -138,7 +138,7 @@ namespace TcAdsServiceStandIn {
             }
         }
         
-        public void Write5(string netId, int port, int indexGroup, int indexOffset, byte[] buffer, int offset, int length) => Write6(netId, port, indexGroup, indexOffset, buffer, offset, length);
+        public void Write5(string netId, int port, int indexGroup, int indexOffset, byte[] buffer, int offset, int length) => Write6(netId, port, (uint)indexGroup, (uint)indexOffset, buffer, offset, length);
         
         public void Write6(string netId, int port, long indexGroup, long indexOffset, byte[] buffer, int offset, int length) {
             var data = Part(buffer, offset, length);
@@ -149,7 +149,7 @@ namespace TcAdsServiceStandIn {
             }
         }
         
-        public void Write7(string netId, int port, int indexGroup, int indexOffset) => Write8(netId, port, indexGroup, indexOffset);
+        public void Write7(string netId, int port, int indexGroup, int indexOffset) => Write8(netId, port, (uint)indexGroup, (uint)indexOffset);
         
         public void Write8(string netId, int port, long indexGroup, long indexOffset) {
             lock (sync) Get(netId, port);
@@ -199,7 +199,7 @@ namespace TcAdsServiceStandIn {
         
         public int AddDeviceNotification1(string netId, int port, string variableName, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData) => AddNotification(netId, port, transMode, cycleTime, userData, () => Read1(netId, port, variableName, length));
         
-        public int AddDeviceNotification2(string netId, int port, int indexGroup, int indexOffset, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData) => AddDeviceNotification3(netId, port, indexGroup, indexOffset, length, transMode, cycleTime, maxDelay, userData);
+        public int AddDeviceNotification2(string netId, int port, int indexGroup, int indexOffset, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData) => AddDeviceNotification3(netId, port, (uint)indexGroup, (uint)indexOffset, length, transMode, cycleTime, maxDelay, userData);
         
         public int AddDeviceNotification3(string netId, int port, long indexGroup, long indexOffset, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData) => AddNotification(netId, port, transMode, cycleTime, userData, () => Read3(netId, port, indexGroup, indexOffset, length));
         

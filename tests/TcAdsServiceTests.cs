@@ -33,6 +33,8 @@ namespace TcAdsWcf_Sample03.Tests {
                 simplex.Write3(NetId, Port, 0x4020L, 9L, new byte[] { 3 });
                 Assert.Equal(new byte[] { 3, 1, 8, 9, 5 }, simplex.Read2(NetId, Port, 0x4020, 9, 5));
                 Assert.Equal(new byte[2], simplex.Read2(NetId, Port, 0x4021, 10, 2));
+                simplex.Write3(NetId, Port, 0xF0000000L, 0x80000000L, new byte[] { 6 });
+                Assert.Equal(new byte[] { 6 }, simplex.Read2(NetId, Port, unchecked((int)0xF0000000), int.MinValue, 1));
             }
         }
         
