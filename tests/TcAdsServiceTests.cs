@@ -8,6 +8,7 @@ namespace TcAdsWcf_Sample03.Tests {
         
         const string NetId = "";
         const int Port = (int)AmsPort.PlcRuntime1;
+        const int IndexGroup = (int)AdsReservedIndexGroups.PlcRWMB;
         
         [Fact]
         public void WritesAndReadsASymbolByName() {
@@ -24,15 +25,15 @@ namespace TcAdsWcf_Sample03.Tests {
         public void WritesAndReadsByIndexGroupAndOffset() {
             using (var standIn = new StandIn()) {
                 var simplex = standIn.Simplex();
-                simplex.Write2(NetId, Port, 0x4020, 10, new byte[] { 1, 2 });
-                simplex.Write5(NetId, Port, 0x4020, 11, new byte[] { 7, 8, 9, 7 }, 1, 2);
-                simplex.Write7(NetId, Port, 0x4020, 10);
-                simplex.Write8(NetId, Port, 0x4020L, 10L);
-                Assert.Equal(new byte[] { 1, 8, 9, 0 }, simplex.Read3(NetId, Port, 0x4020L, 10L, 4));
-                simplex.Write6(NetId, Port, 0x4020L, 13L, new byte[] { 4, 5 }, 1, 1);
-                simplex.Write3(NetId, Port, 0x4020L, 9L, new byte[] { 3 });
-                Assert.Equal(new byte[] { 3, 1, 8, 9, 5 }, simplex.Read2(NetId, Port, 0x4020, 9, 5));
-                Assert.Equal(new byte[2], simplex.Read2(NetId, Port, 0x4021, 10, 2));
+                simplex.Write2(NetId, Port, IndexGroup, 10, new byte[] { 1, 2 });
+                simplex.Write5(NetId, Port, IndexGroup, 11, new byte[] { 7, 8, 9, 7 }, 1, 2);
+                simplex.Write7(NetId, Port, IndexGroup, 10);
+                simplex.Write8(NetId, Port, IndexGroup, 10L);
+                Assert.Equal(new byte[] { 1, 8, 9, 0 }, simplex.Read3(NetId, Port, IndexGroup, 10L, 4));
+                simplex.Write6(NetId, Port, IndexGroup, 13L, new byte[] { 4, 5 }, 1, 1);
+                simplex.Write3(NetId, Port, IndexGroup, 9L, new byte[] { 3 });
+                Assert.Equal(new byte[] { 3, 1, 8, 9, 5 }, simplex.Read2(NetId, Port, IndexGroup, 9, 5));
+                Assert.Equal(new byte[2], simplex.Read2(NetId, Port, IndexGroup + 1, 10, 2));
                 simplex.Write3(NetId, Port, 0xF0000000L, 0x80000000L, new byte[] { 6 });
                 Assert.Equal(new byte[] { 6 }, simplex.Read2(NetId, Port, unchecked((int)0xF0000000), int.MinValue, 1));
             }
